@@ -1,0 +1,225 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+namespace FenviBex
+{
+    [DataContract]
+    public class AbIMaterialSite : IABAPIClasses
+    {
+
+        [DataMember]
+        public string id;
+
+        [DataMember(IsRequired = false)]
+        public string tally_id;
+
+        [DataMember]
+        public AbIIDValue location;
+
+        [DataMember]
+        public AbIIDValue warehouse;
+
+        [DataMember]
+        public AbIIDValue category;
+
+        [DataMember]
+        public AbIIDValue project;
+
+        [DataMember]
+        public AbIIDValue work_order;
+
+        [DataMember]
+        public AbIIDValue site;
+
+        [DataMember(IsRequired = false)]
+        public AbIIDValue project_activity;
+
+        [DataMember]
+        public AbIIDValue to_project;
+
+        [DataMember]
+        public AbIIDValue to_work_order;
+
+        [DataMember]
+        public AbIIDValue to_site;
+
+        [DataMember(IsRequired = false)]
+        public AbIIDValue to_project_activity;
+
+        [DataMember]
+        public string vdate;
+
+        [DataMember]
+        public AbIVoucherNumbering voucher_number;
+
+        [DataMember]
+        public string remark;
+
+        [DataMember]
+        public List<AbAttachment> attachments;
+
+        [DataMember]
+        public List<string> udf_list;
+
+        [DataMember]
+        public List<AbIIDValue> ledger_attribute_list;
+
+        [DataMember]
+        public List<AbItemDetail> item_detail;
+
+        [DataMember]
+        public AbITransactionCommonPorperies common_property;
+
+        public AbIMaterialSite()
+        {
+            this.voucher_number = new AbIVoucherNumbering();
+            this.location = new AbIIDValue();
+            this.warehouse = new AbIIDValue();
+            this.project = new AbIIDValue();
+            this.work_order = new AbIIDValue();
+            this.site = new AbIIDValue();
+            this.project_activity = new AbIIDValue();
+            this.to_project = new AbIIDValue();
+            this.to_work_order = new AbIIDValue();
+            this.to_site = new AbIIDValue();
+            this.to_project_activity = new AbIIDValue();
+            this.category = new AbIIDValue();
+            this.udf_list = new List<string>();
+            this.ledger_attribute_list = new List<AbIIDValue>();
+            this.item_detail = new List<AbItemDetail>();
+            this.attachments = new List<AbAttachment>();
+            this.common_property = new AbITransactionCommonPorperies();
+        }
+
+        public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)
+        {
+            AbIVoucherApprovalInfo item = new AbIVoucherApprovalInfo();
+            item.vid = this.id;
+            item.location_id = this.location.id;
+            item.vno = this.voucher_number.vno;
+            item.vtype = master_type;
+            item.vdate = this.vdate;
+            item.document_category_id = this.category.id;
+            item.warehouse_id = this.warehouse.id;
+            item.project_id = this.project.id;
+            ABConvert.UpdateVoucherApprovalInfo(item, this.item_detail);
+            string remarks;
+            remarks = "";
+            if (!string.IsNullOrWhiteSpace(this.remark))
+            {
+                remarks += "Remark: " + this.remark + ", ";
+            }
+            item.voucher_detail = remarks;
+            return (item);
+        }
+
+        public void SetDefaultValuesAndCleanData()
+        {
+            if (this.common_property == null)
+            {
+                this.common_property = new AbITransactionCommonPorperies();
+            }
+            if (this.voucher_number == null)
+            {
+                this.voucher_number = new AbIVoucherNumbering();
+            }
+            if (this.item_detail == null)
+            {
+                this.item_detail = new List<AbItemDetail>();
+            }
+            foreach (AbItemDetail item in this.item_detail)
+            {
+                item.SetDefaultValuesAndCleanData();
+            }
+            if (ABConvert.ToGuid(this.id) == System.Guid.Empty)
+            {
+                this.id = System.Guid.NewGuid().ToString();
+            }
+            if (this.location == null)
+            {
+                this.location = new AbIIDValue();
+            }
+            if (this.project == null)
+            {
+                this.project = new AbIIDValue();
+            }
+            if (this.work_order == null)
+            {
+                this.work_order = new AbIIDValue();
+            }
+            if (this.site == null)
+            {
+                this.site = new AbIIDValue();
+            }
+            if (this.project_activity == null)
+            {
+                this.project_activity = new AbIIDValue();
+            }
+            if (this.to_project == null)
+            {
+                this.to_project = new AbIIDValue();
+            }
+            if (this.to_work_order == null)
+            {
+                this.to_work_order = new AbIIDValue();
+            }
+            if (this.to_site == null)
+            {
+                this.to_site = new AbIIDValue();
+            }
+            if (this.to_project_activity == null)
+            {
+                this.to_project_activity = new AbIIDValue();
+            }
+            if (this.warehouse == null)
+            {
+                this.warehouse = new AbIIDValue();
+            }
+            if (this.category == null)
+            {
+                this.category = new AbIIDValue();
+            }
+            if (this.udf_list == null)
+            {
+                this.udf_list = new List<string>();
+            }
+            for (int i = this.udf_list.Count; i < 5; i++)
+            {
+                this.udf_list.Add(string.Empty);
+            }
+            if (this.ledger_attribute_list == null)
+            {
+                this.ledger_attribute_list = new List<AbIIDValue>();
+            }
+            for (int i = this.ledger_attribute_list.Count; i < 5; i++)
+            {
+                this.ledger_attribute_list.Add(new AbIIDValue());
+            }
+            if (this.attachments == null)
+            {
+                this.attachments = new List<AbAttachment>();
+            }
+        }
+
+        public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
+        {
+            ABServiceRetObject retobj = new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
+            if (ABConvert.ToDateTimeFromString(this.vdate, "") == ABConvert.DBMinimumDate)
+            {
+                return (new ABServiceRetObject(APIReturnCode.InvalidData, "Date can not be left blank"));
+            }
+            if ((this.item_detail == null) || (this.item_detail.Count <= 0))
+            {
+                return (new ABServiceRetObject(APIReturnCode.InvalidData, "No data to save."));
+            }
+            foreach (AbItemDetail x in this.item_detail)
+            {
+                retobj = x.IsValid(master_type, ui_mode);
+                if (retobj.ReturnCode != APIReturnCode.Ok)
+                {
+                    return retobj;
+                }
+            }
+            return (new ABServiceRetObject(APIReturnCode.Ok, ""));
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FenviBex
+{
+    public class AbPrintoutResponse
+    {
+        public string DocumentURL;
+        public string AttachmentPath;
+    }
+}

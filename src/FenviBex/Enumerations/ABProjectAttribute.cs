@@ -1,0 +1,14 @@
+using SmartAssembly.Attributes;
+
+namespace FenviBex
+{
+	[DoNotObfuscate]
+	[DoNotObfuscateType]
+	public enum ABProjectAttribute
+	{
+		Project = 0,
+		WorkOrder,
+		Site,
+		Activity
+	}
+}

@@ -1,0 +1,12 @@
+using SmartAssembly.Attributes;
+
+namespace FenviBex
+{
+	[DoNotObfuscate]
+	[DoNotObfuscateType]
+	public enum ABStockTrialGrouping
+	{
+		Location  = 0,
+		Warehouse = 1
+	}
+}

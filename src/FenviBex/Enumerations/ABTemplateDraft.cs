@@ -1,0 +1,8 @@
+namespace FenviBex
+{
+    public enum ABTemplateDraft
+    {
+        Template = 0,
+        Draft = 1
+    }
+}

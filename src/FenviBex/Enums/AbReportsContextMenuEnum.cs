@@ -1,0 +1,13 @@
+namespace FenviBex
+{
+    [SmartAssembly.Attributes.DoNotObfuscate]
+    [SmartAssembly.Attributes.DoNotObfuscateType]
+    public enum AbReportsContextMenuEnum
+    {
+        SaveNew,
+        Update,
+        Delete,
+        SetAsDefault,
+        Views
+    }
+}

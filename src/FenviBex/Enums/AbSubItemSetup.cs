@@ -1,0 +1,11 @@
+namespace FenviBex
+{
+    [SmartAssembly.Attributes.DoNotObfuscate]
+    [SmartAssembly.Attributes.DoNotObfuscateType]
+    public enum AbSubItemSetup
+    {
+        NotApplicable,
+        ItemWise,
+        CommonForAllItem
+    }
+}

@@ -1,0 +1,12 @@
+namespace FenviBex
+{
+    [SmartAssembly.Attributes.DoNotObfuscate]
+    [SmartAssembly.Attributes.DoNotObfuscateType]
+    public enum AbTargetPeriodicity
+    {
+        Monthly,
+        Quarterly,
+        Yearly,
+        FixPeriod
+    }
+}

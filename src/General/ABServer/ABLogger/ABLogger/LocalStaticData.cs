@@ -1,0 +1,7 @@
+namespace FenviBex
+{
+    internal static class LocalStaticData
+    {
+        internal const string LockLoggerObject = "ABServer.Logger.LockObject";
+    }
+}

@@ -1,0 +1,8 @@
+namespace FenviBex
+{
+    public enum CustomerSpecific
+    {
+        None,
+        ImportExternal
+    }
+}

@@ -1,0 +1,7 @@
+using System.Diagnostics.CodeAnalysis;
+using Newtonsoft.Json;
+using SmartAssembly.Attributes;
+
+namespace FenviBex
+{
+}

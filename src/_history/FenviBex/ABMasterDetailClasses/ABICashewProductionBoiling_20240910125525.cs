@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+namespace FenviBex
+{
+    [DataContract]
+    public class ABICashewProductionBoiling : IABAPIClasses
+    {
+        [DataMember]
+        public string id;
+
+        [DataMember]
+        public AbIIDValue location;
+
+        [DataMember]
+        public AbIIDValue boiler;
+
+
+        [DataMember]
+        public AbIVoucherNumbering voucher_number;
+
+        [DataMember]
+        public AbITransactionCommonPorperies common_property;
+
+        [DataMember]
+        public string vdate;
+
+        [DataMember]
+        public string parent_detail_id;
+
+        [DataMember]
+        public string item_id;
+
+        [DataMember]
+        public double lot_qty;
+
+        [DataMember]
+        public double output_qty;
+
+        [DataMember]  
+        public double open_rcn_per;
+
+        [DataMember]
+        public string narration;
+
+        [DataMember]
+        public List<AbAttachment> attachments;
+
+        public ABICashewProductionBoiling()
+        {
+            voucher_number = new AbIVoucherNumbering();
+            location = new AbIIDValue();
+            boiler = new AbIIDValue();
+            common_property = new AbITransactionCommonPorperies();
+            attachments = new List<AbAttachment>();
+        }
+
+        public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)
+        {
+            AbIVoucherApprovalInfo voucher_approval_info = new AbIVoucherApprovalInfo
+            {
+                vid = id,
+                location_id = this.location.id,
+                vno = this.voucher_number.vno,
+                vtype = master_type,
+                vdate = this.vdate
+            };
+
+            string vdetail = "";
+            voucher_approval_info.voucher_detail = vdetail;
+
+            return voucher_approval_info;
+        }
+
+        public void SetDefaultValuesAndCleanData()
+        {
+            if (this.common_property == null)
+            {
+                this.common_property = new AbITransactionCommonPorperies();
+            }
+            if (this.attachments == null)
+            {
+                this.attachments = new List<AbAttachment>();
+            }
+            if (this.voucher_number == null)
+            {
+                this.voucher_number = new AbIVoucherNumbering();
+            }
+            if (ABConvert.ToGuid(this.id) == Guid.Empty)
+            {
+                this.id = Guid.NewGuid().ToString();
+            }
+            if (this.location == null)
+            {
+                this.location = new AbIIDValue();
+            }
+            if (this.boiler == null)
+            {
+                this.boiler = new AbIIDValue();
+            }
+        }
+
+        public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
+        {
+            ABServiceRetObject ret = new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
+            if (ABConvert.ToDateTimeFromString(this.vdate, "") == ABConvert.DBMinimumDate)
+            {
+                return new ABServiceRetObject(APIReturnCode.InvalidData, "Date can not be left blank");
+            }
+            return new ABServiceRetObject(APIReturnCode.Ok, "");
+        }
+
+
+    }
+}
