@@ -324,7 +324,7 @@ namespace FenviBex
         [DataMember(IsRequired = false)]
         public bool is_parent_company;
         [DataMember]
-        public List<AbCurrencyFormatInfo> currency_format_info_list;
+        public List<AbCurrencyInfo> currency_format_info_list;
         [DataMember]
         public List<AbItemUnitFormatInfo> item_unit_format_info_list;
         [DataMember]
@@ -807,4 +807,9 @@ namespace FenviBex
         public string system_id;
     }
     #endregion
+
+    [DataContract]
+    public class AbItemUnitFormatInfo
+    {
+    }
 }

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Linq;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors;
 using AmazonInterface;
 
 namespace FenviBex

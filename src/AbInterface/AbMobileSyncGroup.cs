@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Rows;
 
 namespace FenviBex {
     [DataContract]

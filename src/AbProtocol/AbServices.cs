@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Ionic.Zip;
-using DevExpress.XtraRichEdit;
 
 namespace FenviBex {
     [DataContract]

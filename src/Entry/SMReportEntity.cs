@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using DevExpress.Utils;
-using DevExpress.XtraPivotGrid;
 using System;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
 
 namespace FenviBex
 {

@@ -1,5 +1,3 @@
-using ABMessage;
-using ABUtility;
 using System.Xml.Serialization;
 
 namespace FenviBex

@@ -27,4 +27,9 @@ namespace FenviBex
             this.fix_detail = new List<FixBarcodeInfo>();
         }
     }
+
+    [DataContract]
+    public class FixBarcodeInfo
+    {
+    }
 }

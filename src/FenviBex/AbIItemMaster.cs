@@ -323,4 +323,14 @@ namespace FenviBex
             return new ABServiceRetObject(APIReturnCode.Ok, "");
         }
     }
+
+    [DataContract]
+    public class AbIFLName
+    {
+    }
+
+    [DataContract]
+    public class ABMappingCode
+    {
+    }
 }

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using ABMessage;
-using ABUtility;
 using System.Xml.Serialization;
 
 namespace FenviBex

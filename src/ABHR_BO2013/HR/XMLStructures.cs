@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using ABMessage;
-using ABUtility;
 
 namespace FenviBex
 {

@@ -120,7 +120,7 @@ namespace FenviBex
 
         public int GetQty()
         {
-            return Math.Abs(PelroZa.ABConvert.ToInt32(to) - PelroZa.ABConvert.ToInt32(from)) + 1;
+            return Math.Abs(ABConvert.ToInt32(to) - ABConvert.ToInt32(from)) + 1;
         }
     }
 

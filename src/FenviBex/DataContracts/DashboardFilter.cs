@@ -266,4 +266,13 @@ namespace FenviBex
         [DataMember]
         public string party_trial;
     }
+
+    [DataContract]
+    public class ABPeriod
+    {
+        [DataMember]
+        public DateTime FromDate;
+        [DataMember]
+        public DateTime ToDate;
+    }
 }

@@ -41,4 +41,9 @@ namespace FenviBex
         [DataMember]
         public int slab_index;
     }
+
+    [DataContract]
+    public class ABTargetAllocationInput
+    {
+    }
 }

@@ -1,4 +1,3 @@
-using PelroZa;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using FenviBex.Classes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ABUtility;
 using System.Xml.Serialization;
 
 namespace FenviBex

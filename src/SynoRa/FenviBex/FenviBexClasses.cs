@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
@@ -968,4 +967,9 @@ namespace FenviBex {
     }
 
     #endregion
+
+    [DataContract]
+    public class SAPSalesInvoiceInfo
+    {
+    }
 }

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using ABMessage;
-using ABUtility;
 
 namespace FenviBex
 {

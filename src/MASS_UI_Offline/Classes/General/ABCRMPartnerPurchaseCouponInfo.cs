@@ -37,4 +37,8 @@ namespace FenviBex
         }
     }
 
+    [System.Runtime.Serialization.DataContract()]
+    public class ABCRMPartnerPrePurCouponDetail
+    {
+    }
 }

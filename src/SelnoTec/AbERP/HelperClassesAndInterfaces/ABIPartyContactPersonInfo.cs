@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 

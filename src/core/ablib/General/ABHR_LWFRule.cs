@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Newtonsoft.Json;
-using AbSmsProviders;
 
 namespace FenviBex
 {

@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ABMessage;
-using ABUtility;
 using System.Xml.Serialization;
 
 namespace FenviBex
