@@ -217,7 +217,7 @@ namespace FenviBex
                 id = Guid.NewGuid().ToString();
             }
 
-            if (unit_option != ABUnitOption.None && stock_vs_pack == 0)
+            if (unit_option != ABUnitOption.StockUnit && stock_vs_pack == 0)
             {
                 stock_vs_pack = 1;
             }
@@ -307,7 +307,7 @@ namespace FenviBex
                 {
                     return new ABServiceRetObject(APIReturnCode.InvalidData, "Stock unit can not be left blank.");
                 }
-                if ((int)unit_option != (int)ABUnitOption.None && !AbValidateData.IsValidGUID(pack_unit_id))
+                if ((int)unit_option != (int)ABUnitOption.StockUnit && !AbValidateData.IsValidGUID(pack_unit_id))
                 {
                     return new ABServiceRetObject(APIReturnCode.InvalidData, "Pack unit can not be left blank.");
                 }

@@ -57,7 +57,8 @@ namespace FenviBex
 	{
 		StockUnit,
 		Stock_PackUnit,
-		Stock_Pack_GPackUnit
+		Stock_Pack_GPackUnit,
+		Both_Direct_And_Pack_Ratio_Based
 	}
 
 	[SmartAssembly.Attributes.DoNotObfuscate()]

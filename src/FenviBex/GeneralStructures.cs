@@ -221,7 +221,7 @@ namespace FenviBex
         }
         public void SetPackUnitApplicable()
         {
-            pack_unit_applicable = (unit_option != ABUnitOption.ONLY_STOCK_UNIT);
+            pack_unit_applicable = (unit_option != ABUnitOption.StockUnit);
         }
         public void CopyFrom(AbIItemInfoInDisplay item_info_display)
         {

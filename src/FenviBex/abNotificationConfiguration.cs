@@ -57,7 +57,7 @@ namespace FenviBex
             this.whatsapp_config.send_type = email_sms_config.whatsapp_send_type;
             this.whatsapp_config.message = email_sms_config.whatsapp_message;
             this.whatsapp_config.waba_campaign.SetValue(email_sms_config.waba_campaign);
-            this.whatsapp_config.printout_attachment_option = email_sms_config.whatsapp_send_print_doc_attachment ? AbEmail_AttachmentOption.Attachment : AbEmail_AttachmentOption.None;
+            this.whatsapp_config.printout_attachment_option = email_sms_config.whatsapp_send_print_doc_attachment ? AbEmail_AttachmentOption.Attachment : AbEmail_AttachmentOption.NotRequired;
             this.whatsapp_config.send_voucher_attachment = email_sms_config.email_send_voucher_attachment;
             this.whatsapp_config.send_to_list = this.GetSendToList(email_sms_config.whatsapp_send_to);
         }

@@ -19,7 +19,7 @@ namespace FenviBex
             List<ABObjectLicenseInfo> LstEvmMenu = GetObjectList();
 
             List<AbMenuMaster> LstMenu = new List<AbMenuMaster>();
-            bool isTransferStockControl = GeneralSetup.is_multi_location || (InventorySetup.manage_warehouse_option != AbWarehouseApplicableType.NotApplicable);
+            bool isTransferStockControl = GeneralSetup.is_multi_location || (InventorySetup.manage_warehouse_option != ABWarehouseOption.NotRequired);
             foreach (ABObjectLicenseInfo item in LstEvmMenu)
             {
                 try
@@ -132,7 +132,7 @@ namespace FenviBex
                         #region Module Permission
                         if (!IsSuperAdmin)
                         {
-                            if (right_based_on == AbUserDataRightBasedOn.UserPermission)
+                            if (right_based_on == AbUserDataRightBasedOn.User)
                             {
                                 /* module rights check for master and transaction */
                                 if (workflowType == AbMenuWorkFlowType.Transaction || workflowType == AbMenuWorkFlowType.Master)
@@ -146,7 +146,7 @@ namespace FenviBex
                                 }
                             }
 
-                            if (right_based_on == AbUserDataRightBasedOn.UserPermission)
+                            if (right_based_on == AbUserDataRightBasedOn.User)
                             {
                                 /* reports rights check for report */
                                 if ((workflowType == AbMenuWorkFlowType.Report))
@@ -167,7 +167,7 @@ namespace FenviBex
                     #region Only For Admin
                     if (!IsSuperAdmin)
                     {
-                        if (OnlyForABAdmin(item.ObjectID) && right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.is_admin)
+                        if (OnlyForABAdmin(item.ObjectID) && right_based_on == AbUserDataRightBasedOn.User && !userpermission.is_admin)
                         {
                             dicNotAvailableMenu.Add(item.ObjectID, "Only allowed to admin");
                             continue;
@@ -278,7 +278,7 @@ namespace FenviBex
                             {
                                 #region Only Applicable
                                 if (!GeneralSetup.is_multi_location
-                                        && InventorySetup.manage_warehouse_option == AbWarehouseApplicableType.NotApplicable)
+                                        && InventorySetup.manage_warehouse_option == ABWarehouseOption.NotRequired)
                                 {
                                     continue;
                                 }
@@ -369,7 +369,7 @@ namespace FenviBex
                         case AbMenuMaster.Mst_PickPack:
                             {
                                 #region Only Applicable
-                                if (InventorySetup.pick_and_pack_option == ABPickAndPackOption.NotApplicable)
+                                if (InventorySetup.pick_and_pack_option == ABPickAndPackOption.NotRequired)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Pick and pack not applicable");
                                     continue;
@@ -416,7 +416,7 @@ namespace FenviBex
                                 #region Only Applicable
                                 if (!IsSuperAdmin)
                                 {
-                                    if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.allowed_dashboard_modules.Contains(item.ObjectID))
+                                    if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.allowed_dashboard_modules.Contains(item.ObjectID))
                                     {
                                         dicNotAvailableMenu.Add(item.ObjectID, "This Dashboard not allowed to user");
                                         continue;
@@ -430,7 +430,7 @@ namespace FenviBex
                                 #region Only Applicable
                                 if (!IsSuperAdmin)
                                 {
-                                    if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.allowed_dashboard_modules.Contains(AbMenuMaster.FinanceDashboard))
+                                    if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.allowed_dashboard_modules.Contains(AbMenuMaster.FinanceDashboard))
                                     {
                                         dicNotAvailableMenu.Add(item.ObjectID, "This Dashboard not allowed to user");
                                         continue;
@@ -446,7 +446,7 @@ namespace FenviBex
                                 #region Only Applicable
                                 if (!IsSuperAdmin)
                                 {
-                                    if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.allowed_dashboard_modules.Contains(AbMenuMaster.CustomerDashboard))
+                                    if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.allowed_dashboard_modules.Contains(AbMenuMaster.CustomerDashboard))
                                     {
                                         dicNotAvailableMenu.Add(item.ObjectID, "Customer Dashboard not allowed to user");
                                         continue;
@@ -654,7 +654,7 @@ namespace FenviBex
                         case AbMenuMaster.Act_ChangeFinancialPeriod:
                             {
                                 #region Only Applicable
-                                if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.multiple_financial_period)
+                                if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.multiple_financial_period)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Multiple financial period not allowed to user");
                                     continue;
@@ -666,7 +666,7 @@ namespace FenviBex
                             {
                                 #region Only Applicable
                                 if (!IsAttributeApplicable(InventorySetup.item_document_attribute, 1)
-                                   || (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.access_opening_transaction))
+                                   || (right_based_on == AbUserDataRightBasedOn.User && !userpermission.access_opening_transaction))
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Item Document Attribute 1 Not applicable in Setup");
                                     continue;
@@ -684,7 +684,7 @@ namespace FenviBex
                         case AbMenuMaster.Con_OpeningPOSCustomer:
                             {
                                 #region Only Applicable
-                                if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.access_opening_transaction)
+                                if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.access_opening_transaction)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Opening transaction not allowed to user");
                                     continue;
@@ -696,7 +696,7 @@ namespace FenviBex
                         case AbMenuMaster.Rpt_BudgetVsActual:
                             {
                                 #region Only Applicable
-                                if (FinanceSetup.budget_exceed_control == ABBudgetControl.NotApplicable)
+                                if (FinanceSetup.budget_exceed_control == ABBudgetExceedControl.NotRequired)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Budget exceed control not required in setup");
                                     continue;
@@ -708,7 +708,7 @@ namespace FenviBex
                         case AbMenuMaster.Mst_JobworkInwardRate:
                             {
                                 #region Only Applicable
-                                if (right_based_on == AbUserDataRightBasedOn.UserPermission && !userpermission.allow_change_in_sales_rate)
+                                if (right_based_on == AbUserDataRightBasedOn.User && !userpermission.allow_change_in_sales_rate)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Sales rate change not allowed to user");
                                     continue;
@@ -722,7 +722,7 @@ namespace FenviBex
                         case AbMenuMaster.Rpt_SubItemMaster:
                             {
                                 #region Only Applicable
-                                if (InventorySetup.sub_item == ABAttribute.NotApplicable)
+                                if (InventorySetup.sub_item == AbSubItemSetup.NotApplicable)
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Subitem not applicable in setup");
                                     continue;
@@ -733,7 +733,7 @@ namespace FenviBex
                         case AbMenuMaster.Mst_SubItemMasterAttributes:
                             {
                                 #region Only Applicable
-                                if (InventorySetup.sub_item == ABAttribute.NotApplicable
+                                if (InventorySetup.sub_item == AbSubItemSetup.NotApplicable
                                      || !IsAttributeApplicable(InventorySetup.sub_item_master_attribute, 1))
                                 {
                                     dicNotAvailableMenu.Add(item.ObjectID, "Subitem not applicable in setup");

@@ -320,6 +320,7 @@ namespace FenviBex
     {
         CommonVouher,
         SeperateVouher,
+        DoNotUse,
     }
     
     public enum ABCessApplicable

@@ -58,7 +58,7 @@ namespace FenviBex
                 double total_amount = 0;
                 foreach (AbLedgerDetail li in this.ledger_detail)
                 {
-                    if (li.debit_credit == ABDrCr.Dr)
+                    if (li.debit_credit == AbDebitCredit.Debit)
                     {
                         total_amount += li.amount_lc;
                     }

@@ -9,6 +9,9 @@ namespace FenviBex
 	public enum ABSubscriptionProductType
 	{
 		[EnumMember]
+		None = -1,
+
+		[EnumMember]
 		Trial = 0,
 
 		[EnumMember]

@@ -151,7 +151,7 @@ namespace FenviBex
 
         public bool IsAutoApproved(double voucher_amount)
         {
-            if (this.approval_required_at == ABApprovalRequiredAt.None)
+            if (this.approval_required_at == ABApprovalRequiredAt.NotRequired)
                 return true;
 
             if (this.approval_required_at == ABApprovalRequiredAt.Workflow && ABConvert.ToGuid(this.work_flow_id) == Guid.Empty)

@@ -246,7 +246,7 @@ namespace FenviBex
 
         public void SetPackUnitApplicable()
         {
-            this.pack_unit_applicable = (this.unit_option != ABUnitOption.NoPackingUnit);
+            this.pack_unit_applicable = (this.unit_option != ABUnitOption.StockUnit);
         }
 
         public void CopyFrom(AbIItemInfoInDisplay disp_info)

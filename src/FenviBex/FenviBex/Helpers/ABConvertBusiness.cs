@@ -254,7 +254,7 @@ namespace FenviBex
                     return new ABMenuOjectInfo(Menu, "Delete Company Data", "");
                 case AbMenuMaster.Con_DeleteCompany:
                     return new ABMenuOjectInfo(Menu, "Delete Company", "");
-                case AbMenuMaster.Con_UpdateExcelFormatFromCalveRiaerver:
+                case AbMenuMaster.Con_UpdateExcelFormatFromFentemexServer:
                     return new ABMenuOjectInfo(Menu, "Update Excel Format From Fentemex Server", "");
                 case AbMenuMaster.Con_UpdateStructure:
                     return new ABMenuOjectInfo(Menu, "Update Structure", "");

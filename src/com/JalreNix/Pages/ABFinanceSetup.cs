@@ -114,8 +114,8 @@ namespace FenviBex
 
         public bool IsBudgetRequired()
         {
-            return (this.budget_exceed_control != ABBudgetExceedControl.None && 
-                        this.budget_action != ABBudgetActionType.None);
+            return (this.budget_exceed_control != ABBudgetExceedControl.NotRequired && 
+                        this.budget_action != ABBudgetActionType.NotApplicable);
         }
 
         public bool IsOutStanding_PartyLevel()

@@ -143,7 +143,7 @@ namespace FenviBex
             {
                 foreach (ABBillingSetup iABillingSetup in this.billing_setup_document_wise)
                 {
-                    if (iABillingSetup.calculate_on == ABBillingSetupCalculateOn.RunningTotalWithTax && iABillingSetup.tax_behaviour == ABTaxBehaviourType.BeforTax)
+                    if (iABillingSetup.calculate_on == ABBillingSetupCalculateOn.RunningTotalWithTax && iABillingSetup.tax_behaviour == ABTaxBehaviourType.BeforeTax)
                     {
                         return new ABServiceRetObject(APIReturnCode.InvalidData, iABillingSetup.caption + " component is Running Total with tax alognwith Before tax");
                     }

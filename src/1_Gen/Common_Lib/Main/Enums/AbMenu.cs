@@ -1039,6 +1039,12 @@ namespace FenviBex
         Rpt_MRP_IssueRequestBasedSummary=4500,
         Rpt_EstimateVsOrderVsDispatch=4501,
         Rpt_StockTrial_Projectwise=4502,
+        Rpt_BuilderMemberAccountStatement=4503,
+        Rpt_BuilderMemberCollectionSummary=4504,
+        Rpt_BuilderMemberAccountStatement_NonBratazo=4505,
+        Rpt_BuilderMemberCollectionSummary_NonBratazo=4506,
+        Rpt_GeneratePinkSlip=4507,
+        Rpt_BankReminder=4508,
 
         #endregion Report
 

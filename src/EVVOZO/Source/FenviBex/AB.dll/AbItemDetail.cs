@@ -467,7 +467,7 @@ namespace FenviBex
             if (production_detail == null)
                 production_detail = new AbProductionExtraDetail();
 
-            if (item_info.unit_option == UnitOption.Both_Direct_And_Pack_Ratio_Based)
+            if (item_info.unit_option == ABUnitOption.Both_Direct_And_Pack_Ratio_Based)
                 pack_qty = qty;
             if (item == null)
                 item = new AbIIDValue();
@@ -617,10 +617,10 @@ namespace FenviBex
             n_amount = ABConvert.ToBaseCurrency(n_amount, conv_rate);
             n_amount = n_amount + document_overhead_value;
 
-            if (tax_style == ABTaxStyle.Tax_Exclusive)
+            if (tax_style == ABTaxStyle.Exclusive)
                 n_amount -= tax_amount;
 
-            if (gst_status != AbVATGSTStatus.UnRegistered)
+            if (gst_status != AbVATGSTStatus.Unregister)
             {
                 n_amount += tax_amount;
             }
