@@ -1,3 +1,5 @@
+using System;
+
 namespace FenviBex
 {
      public partial class ABConvertBusiness
@@ -1164,5 +1166,25 @@ namespace FenviBex
             }
         }
 
+        /// <summary>The kind of menu, read from the prefix of its AbMenuMaster name.</summary>
+        public static AbMenuWorkFlowType ToWorkFlowType(int object_id)
+        {
+            string name = ((AbMenuMaster)object_id).ToString();
+            if (object_id == (int)AbMenuMaster.None || !Enum.IsDefined(typeof(AbMenuMaster), object_id))
+                return AbMenuWorkFlowType.None;
+            if (name.StartsWith("Et_"))
+                return AbMenuWorkFlowType.Transaction;
+            if (name.StartsWith("Mst_"))
+                return AbMenuWorkFlowType.Master;
+            if (name.StartsWith("Rpt_") || name.StartsWith("CRMRpt_"))
+                return AbMenuWorkFlowType.Report;
+            if (name.StartsWith("Con_"))
+                return AbMenuWorkFlowType.Configurations;
+            if (name.IndexOf("Dashboard", StringComparison.OrdinalIgnoreCase) >= 0)
+                return AbMenuWorkFlowType.DashBoard;
+            if (name.StartsWith("CRM_") || name.StartsWith("abCRM_") || name.StartsWith("MarketPlace_"))
+                return AbMenuWorkFlowType.Transaction;
+            return AbMenuWorkFlowType.Miscellaneous;
+        }
     }
 }
