@@ -647,7 +647,7 @@ namespace FenviBex
                     break;
                 }
             }
-            if (int_last == 0 || int_last == 1)
+            if (int_last == 0)
             {
                 return new ABServiceRetObject(APIReturnCode.Ok);
             }
