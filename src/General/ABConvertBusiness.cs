@@ -167,7 +167,7 @@ namespace FenviBex
 
                 if (GSTType == AbSalesGSTType.GH_Flat.GetHashCode())
                 {
-                    taxble_amount = base_amount;
+                    taxble_amount = ABConvert.ToBaseCurrency(base_amount, ConversionRate);
                     tax_amount = ABConvert.ToEvenRoundOff(base_amount * tr, 2);
                 }
                 else

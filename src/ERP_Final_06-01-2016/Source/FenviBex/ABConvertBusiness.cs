@@ -21,7 +21,7 @@ namespace FenviBex
                 Caption = Caption.Replace("{Supplier}", !string.IsNullOrWhiteSpace(PurchaseSetup.Vendor_label) ? PurchaseSetup.Vendor_label : "Supplier");
             }
 
-            if (FinanceSetup != null && FinanceSetup.ledger_document_attribute != null && FinanceSetup.ledger_document_attribute.Count > 2)
+            if (FinanceSetup != null && FinanceSetup.ledger_document_attribute != null && FinanceSetup.ledger_document_attribute.Count > 4)
             {
                 Caption = Caption.Replace("{LedgerAttribute1}", !string.IsNullOrWhiteSpace(FinanceSetup.ledger_document_attribute[0].caption) ? FinanceSetup.ledger_document_attribute[0].caption : "Ledger Attribute 1");
                 Caption = Caption.Replace("{LedgerAttribute2}", !string.IsNullOrWhiteSpace(FinanceSetup.ledger_document_attribute[1].caption) ? FinanceSetup.ledger_document_attribute[1].caption : "Ledger Attribute 2");
