@@ -100,33 +100,33 @@ namespace FenviBex
                    
                     AbModules AllowedModuleType = ToModuleType(item.ObjectID);
 
+                    #region Custom Report Verion check
+                    if (IsCustomReport(item.ObjectID))
+                    {
+                        bool IsFound = false;
+                        if (lstCustomReport != null && lstCustomReport.Count > 0)
+                        {
+                            foreach (ABCustomReportInfo customreport in lstCustomReport)
+                            {
+                                if (customreport.report_type == item.ObjectID)
+                                {
+                                    AllowedModuleType = customreport.module;
+                                    IsFound = true;
+                                    break;
+                                }
+                            }
+                        }
+
+                        if (IsFound == false)
+                        {
+                            continue;
+                        }
+                    }
+                    #endregion
+
                     #region Custom Report version wise modification
                     if (AllowedModuleType != AbModules.General)
                     {
-                        #region Custom Report Verion check
-                        if (IsCustomReport(item.ObjectID))
-                        {
-                            bool IsFound = false;
-                            if (lstCustomReport != null && lstCustomReport.Count > 0)
-                            {
-                                foreach (ABCustomReportInfo customreport in lstCustomReport)
-                                {
-                                    if (customreport.report_type == item.ObjectID)
-                                    {
-                                        AllowedModuleType = customreport.module;
-                                        IsFound = true;
-                                        break;
-                                    }
-                                }
-                            }
-
-                            if (IsFound == false)
-                            {
-                                continue;
-                            }
-                        }
-                        #endregion
-
                         AbMenuWorkFlowType workflowType = ToWorkFlowType((int)item.ObjectID);
 
                         #region Module Permission

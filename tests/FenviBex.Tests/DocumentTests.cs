@@ -61,6 +61,8 @@ namespace FenviBex.Tests
             children.Add(ChildJson(2)); Ok(bill.IsValid(SI, false));
             children.Add(ChildJson(0)); Check(bill.IsValid(SI, false), Bad, "Qty Cannot be Zero");
             children[1] = "{not json"; Ok(bill.IsValid(SI, false));   // text that can't be read as a line is skipped
+            string text = Newtonsoft.Json.JsonConvert.SerializeObject(Line(10));   // the JSON's lists replace the constructor's
+            Assert.Equal(5, ((AbItemDetail)ABConvert.JsonToClass(typeof(AbItemDetail), text)).attribute_list.Count);
         }
 
         [Fact]
@@ -194,6 +196,10 @@ namespace FenviBex.Tests
             Assert.NotEqual(Guid.Empty, Guid.Parse(order.id));   // text that isn't a GUID is replaced
             Assert.Equal("", order.ref_no);
             Assert.Equal(1, order.conversion_rate);
+            var payment = new AbIMarketPlacePayment { vdate = VDate, ref_date = VDate, party = Id(), cash_bank_gl = Id(), item_detail = { new AbIMarketPlacePaymentDetail { order_id = "OD-1" } } };
+            payment.SetDefaultValuesAndCleanData();   // no reference number given
+            Assert.Equal("", payment.ref_no);
+            Ok(payment.IsValid(AbMenuMaster.Et_MarketPlacePayment, false));
         }
 
         [Fact]

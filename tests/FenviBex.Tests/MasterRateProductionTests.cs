@@ -143,8 +143,9 @@ namespace FenviBex.Tests
             Ok(new AbCurrencyConversionRate { description = "USD", effective_from = Day,
                 rate_detail = new List<AbCurrencyConversionRateDetail> { new AbCurrencyConversionRateDetail { currency_code = "USD", rate = 83.25 } } });
             Ok(Promo());
-            var stage = new AbIPaymentStage { name = "Standard", advance_per = 10, progressive_per = 80, retention1_per = 5, retention2_per = 5 };
-            Is(APIReturnCode.Ok, "", stage.IsValid(AbMenuMaster.Mst_PaymentStage, true));
+            var stage = new AbIPaymentStage { name = "Standard", advance_per = 15.5, progressive_per = 69.7, retention1_per = 7.4, retention2_per = 7.4 };
+            Is(APIReturnCode.Ok, "", stage.IsValid(AbMenuMaster.Mst_PaymentStage, true));   // 100.00000000000001 in double
+            stage.retention2_per = 2.4; Is(APIReturnCode.InvalidData, "All percentage total should be 100 only", stage.IsValid(AbMenuMaster.Mst_PaymentStage, true));
         }
 
         [Fact]

@@ -44,6 +44,15 @@ namespace FenviBex.Tests
             Assert.Equal("Transaction/Master module not availble to user", refused[AbMenuMaster.Et_PurchaseBill]);
             Assert.Equal("Report module not availble to user", refused[AbMenuMaster.Rpt_SalesInvoiceRegister]);
             Assert.DoesNotContain(AbMenuMaster.Rpt_SalesInvoiceRegister, menus);
+
+            // an unconfigured custom report is left out; a configured one takes its own module's report rights
+            refused = new Dictionary<AbMenuMaster, string>();
+            var custom = new List<ABCustomReportInfo> { new ABCustomReportInfo { report_type = AbMenuMaster.Rpt_CustomReport2, module = AbModules.Customer } };
+            menus = ABConvertBusiness.GetObjectList(ABSubscriptionProductType.Enterprise, new AbICompanyGeneralSetup(), new AbIInventorySetup(),
+                new AbIFinanceSetup(), new AbIHRPayrollOthers(), false, false, false, false, ABLicenseMode.Subscription,
+                User(new List<AbModules>(), new List<AbModules> { AbModules.Finance }), AbUserDataRightBasedOn.User, custom, refused, "", "IN", false);
+            Assert.DoesNotContain(menus, m => m.ToString().StartsWith("Rpt_CustomReport"));
+            Assert.Equal("Report module not availble to user", refused[AbMenuMaster.Rpt_CustomReport2]);
         }
 
         [Fact]

@@ -104,7 +104,7 @@ namespace FenviBex
                 this.attachments = new List<AbAttachment>();
             }
 
-            this.ref_no = ABConvert.LeftString(this.ref_no.Trim(), 50);
+            this.ref_no = ABConvert.LeftString(ABConvert.ToString(this.ref_no).Trim(), 50);
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

@@ -147,7 +147,7 @@ namespace FenviBex
                 return null;
             try
             {
-                return JsonConvert.DeserializeObject(json_text, type);
+                return JsonConvert.DeserializeObject(json_text, type, new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace });
             }
             catch (JsonException)
             {

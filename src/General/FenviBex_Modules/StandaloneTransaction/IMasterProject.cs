@@ -71,7 +71,7 @@ namespace FenviBex
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Code length cannot be greater than 4 character");
             }
 
-            if (this.advance_per + this.progressive_per + this.retention1_per + this.retention2_per + this.retention3_per != 100)
+            if (Math.Round(this.advance_per + this.progressive_per + this.retention1_per + this.retention2_per + this.retention3_per, 2) != 100)
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "All percentage total should be 100 only");
             }
