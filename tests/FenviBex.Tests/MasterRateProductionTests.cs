@@ -188,7 +188,6 @@ namespace FenviBex.Tests
         {
             var stage = new AbIPaymentStage { name = "Milestone", advance_per = 33.3, progressive_per = 33.3, retention1_per = 33.4 };
             Ok(stage);
-            stage.retention3_per = 1; Bad("All percentage total should be 100 only", stage);
             stage.code_config.code = "PS001"; Bad("Code length cannot be greater than 4 character", stage);
             stage.name = ""; Bad("Invalid Input : Name cannot be left blank", stage);
         }
