@@ -23,7 +23,7 @@ namespace FenviBex
 
         public static string GetDiffence(double new_value, double old_value, string caption)
         {
-            return new_value == old_value ? "" : GetDiffence(new_value.ToString(), old_value.ToString(), caption);
+            return GetDiffence(new_value.ToString(), old_value.ToString(), caption);
         }
 
         public static string GetDiffence(int new_value, int old_value, string caption)

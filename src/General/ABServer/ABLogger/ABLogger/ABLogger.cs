@@ -25,7 +25,7 @@ namespace FenviBex
             string method_name = method == null ? "" : (method.DeclaringType == null ? "" : method.DeclaringType.FullName + ".") + method.Name;
             lock (LocalStaticData.LockLoggerObject)
             {
-                File.AppendAllText(LogFilePath, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + method_name + " " + text + Environment.NewLine);
+                File.AppendAllText(LogFilePath, ABConvert.ToDateTimeString(DateTime.Now) + " " + method_name + " " + text + Environment.NewLine);
             }
         }
     }
