@@ -26,7 +26,7 @@ namespace FenviBex.Tests
         private static string ChildJson(int qty) =>
             "{\"item\":{\"id\":\"" + G() + "\"},\"unit\":{\"id\":\"" + G() + "\"},\"qty\":" + qty + ",\"rate\":5,\"amount\":10}";
 
-        private static void Check(ABServiceRetObject ret, APIReturnCode code, string message, string control = "")
+        internal static void Check(ABServiceRetObject ret, APIReturnCode code, string message, string control = "")
         {
             Assert.Equal(code, ret.ReturnCode);
             Assert.Equal(message, ret.ReturnMessage);

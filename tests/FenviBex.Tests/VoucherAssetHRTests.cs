@@ -14,16 +14,9 @@ namespace FenviBex.Tests
 
         // Asserts the whole IsValid result: InvalidData with the message and form control, or Ok with "".
         private static void Invalid(IABAPIClasses doc, AbMenuMaster type, string message, string control = "") =>
-            AssertRet(doc.IsValid(type, true), APIReturnCode.InvalidData, message, control);
+            DocumentTests.Check(doc.IsValid(type, true), APIReturnCode.InvalidData, message, control);
 
-        private static void Ok(IABAPIClasses doc, AbMenuMaster type) => AssertRet(doc.IsValid(type, true), APIReturnCode.Ok, "", "");
-
-        private static void AssertRet(ABServiceRetObject ret, APIReturnCode code, string message, string control)
-        {
-            Assert.Equal(code, ret.ReturnCode);
-            Assert.Equal(message, ret.ReturnMessage);
-            Assert.Equal(control, ret.ControlName);
-        }
+        private static void Ok(IABAPIClasses doc, AbMenuMaster type) => DocumentTests.Check(doc.IsValid(type, true), APIReturnCode.Ok, "", "");
 
         [Fact]
         public void J03_AccountingVouchers()
