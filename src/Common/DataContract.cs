@@ -18,6 +18,7 @@ namespace FenviBex
         {
             this.prefix = copy_from.prefix;
             this.num = copy_from.num;
+            this.suffix = copy_from.suffix;
             this.vno = copy_from.vno;
             this.digits = copy_from.digits;
         }

@@ -119,6 +119,10 @@ namespace FenviBex.Tests
             var vno = new AbIVoucherNumbering { prefix = "INV", num = 7, digits = 4, suffix = "24" };
             vno.SetCombinedVNo(AbVoucherSeperator.Slash);
             Assert.Equal("INV/0007/24", vno.vno);
+            var copied = new AbIVoucherNumbering();
+            copied.CopyFrom(vno);
+            copied.SetCombinedVNo(AbVoucherSeperator.Slash);
+            Assert.Equal("INV/0007/24", copied.vno);
 
             var address = new ABAddressInfo { address = "12 Main St", city_name = "Pune", state_name = "MH", pin = "411001" };
             Assert.Equal("12 Main St" + NL + "Pune, MH - 411001", address.GetCombinedAddress());
