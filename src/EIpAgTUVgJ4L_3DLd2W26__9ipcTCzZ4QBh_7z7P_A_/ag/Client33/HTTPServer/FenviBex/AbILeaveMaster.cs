@@ -52,7 +52,7 @@ namespace FenviBex
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Name cannot be left blank");
             }
-            if (code_config.code.Length > 4)
+            if (code_config != null && code_config.code != null && code_config.code.Length > 4)
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Code length cannot be greater than 4 character");
             }
