@@ -91,7 +91,7 @@ namespace FenviBex
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Name length cannot be greater than 150 character");
             }
-            if (String.IsNullOrWhiteSpace(address.phone))
+            if (address == null || String.IsNullOrWhiteSpace(address.phone))
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Phone cannot be left blank");
             }
