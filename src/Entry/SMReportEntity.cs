@@ -88,7 +88,7 @@ namespace FenviBex
 
         public void AddAttributeColumns(string attribute1_name, string band_caption, AbReportSpecificColumn specific_column_type, string merge_on, ABPivotColumnPosition pivot_position = ABPivotColumnPosition.Hide)
         {
-            AddColumn(attribute1_name, band_caption, attribute1_name, ABReportGridColumnType.String, 100, specific_column_type, 0, true, 0, 0, merge_on, false, ABPivotColumnPosition.Hide);
+            AddColumn(attribute1_name, band_caption, attribute1_name, ABReportGridColumnType.String, 100, specific_column_type, 0, true, 0, 0, merge_on, false, pivot_position);
             for (int i = 2; i <= 5; i++)
             {
                 AddColumn(attribute1_name.Replace("1", i.ToString()), band_caption, attribute1_name.Replace("1", i.ToString()), 

@@ -109,6 +109,9 @@ namespace FenviBex.Tests
             attrs.AddAttributeColumns("item_attribute1", "Item", AbReportSpecificColumn.ItemDocumentAttribute1, "");
             Assert.Equal(Enumerable.Range(1, 5).Select(i => "item_attribute" + i), attrs.column_detail.Select(x => x.name));
             Assert.Equal(AbReportSpecificColumn.ItemDocumentAttribute5, attrs.column_detail[4].specific_column);
+            var pivot = new AbIReportView();
+            pivot.AddAttributeColumns("item_attribute1", "Item", AbReportSpecificColumn.ItemDocumentAttribute1, "", ABPivotColumnPosition.ColumnArea);
+            Assert.Equal(Enumerable.Repeat(ABPivotColumnPosition.ColumnArea.GetHashCode(), 5), pivot.column_detail.Select(x => x.visible));
             attrs.AddAttributeColumnInView("ledger_attribute1", "Ledger", "Ledger Attribute 1", 80, 0, false, 0, 0);
             Assert.Equal("Ledger Attribute 5", attrs.column_detail[9].caption);
             Assert.Equal(10, attrs.column_detail[9].sequence);
