@@ -156,7 +156,7 @@ namespace FenviBex
     { 
         Low,
         Moderate,
-          High = 1,
+          High,
         
     }
 
