@@ -66,11 +66,11 @@ namespace FenviBex
         }
         public bool IsApplicableProjectAttributeInTimeSheet(ABProjectAttribute attribute)
         {
-            return this.applicable_project_attributes_in_timesheet.Contains(attribute.GetHashCode().ToString());
+            return this.applicable_project_attributes_in_timesheet != null && this.applicable_project_attributes_in_timesheet.Contains(attribute.GetHashCode().ToString());
         }
         public bool IsApplicableProjectAttributeInSalaryAllocation(ABProjectAttribute attribute)
         {
-            return this.salary_allocation_project_attributes.Contains(attribute.GetHashCode().ToString());
+            return this.salary_allocation_project_attributes != null && this.salary_allocation_project_attributes.Contains(attribute.GetHashCode().ToString());
         }
         public void SetDefaultValuesAndCleanData()
         {
