@@ -131,6 +131,14 @@ namespace FenviBex
             {
                 attachments = new List<AbAttachment>();
             }
+            if (location == null)
+            {
+                location = new AbIIDValue();
+            }
+            if (category == null)
+            {
+                category = new AbIIDValue();
+            }
             if (production_floor == null)
             {
                 production_floor = new AbIIDValue();
