@@ -227,9 +227,11 @@ namespace FenviBex.Tests
             shown.CopyFrom(from);
             Assert.Equal(new object[] { "Bolt", "g9", true, 1.0, 5.0, "t5", 1000.0 },
                 new object[] { shown.item_name, shown.item_group.id, shown.pack_unit_applicable, shown.rate_per, shown.minLevel, shown.threshold_taxcode_id, shown.threshold_price });
+            shown.pack_unit_decimal_digit = 3;
             var twin = new AbIItemInfoInDisplay();
             twin.CopyFrom(shown);
             Assert.True(twin.item_group.id == "g9" && !ReferenceEquals(shown.item_group, twin.item_group));
+            Assert.Equal(3, twin.pack_unit_decimal_digit);
 
             var ledger = new AbILedgerInfo { nature_type = AbLedgerNature.CashBank, code = "CB01", cash_bank_type = AbCashBankType.Bank, balance = 42, budget = 7 };
             ledger.attribute_applicable[2] = true;

@@ -267,6 +267,9 @@ namespace FenviBex
             this.stock_vs_pack = disp_info.stock_vs_pack;
             this.pack_vs_gpack = disp_info.pack_vs_gpack;
             this.rate_per = disp_info.rate_per;
+            this.stock_unit_decimal_digit = disp_info.stock_unit_decimal_digit;
+            this.pack_unit_decimal_digit = disp_info.pack_unit_decimal_digit;
+            this.gpack_unit_decimal_digit = disp_info.gpack_unit_decimal_digit;
             this.serial_tracking = disp_info.serial_tracking;
             this.input_dimension = disp_info.input_dimension;
             this.skip_multi_mrp = disp_info.skip_multi_mrp;
