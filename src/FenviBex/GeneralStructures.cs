@@ -357,9 +357,11 @@ namespace FenviBex
             tds_applicable = ledger_info.tds_applicable;
             code = ledger_info.code;
             tds_section_id = ledger_info.tds_section_id;
+            tds_rate = ledger_info.tds_rate;
             cash_bank_type = ledger_info.cash_bank_type;
             balance = ledger_info.balance;
             budget = ledger_info.budget;
+            check_budget = ledger_info.check_budget;
             project_attribute_tracking = ledger_info.project_attribute_tracking;
             for(var i=0;i<attribute_applicable.Count;i++)
             {

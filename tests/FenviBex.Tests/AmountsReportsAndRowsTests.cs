@@ -233,13 +233,14 @@ namespace FenviBex.Tests
             Assert.True(twin.item_group.id == "g9" && !ReferenceEquals(shown.item_group, twin.item_group));
             Assert.Equal(3, twin.pack_unit_decimal_digit);
 
-            var ledger = new AbILedgerInfo { nature_type = AbLedgerNature.CashBank, code = "CB01", cash_bank_type = AbCashBankType.Bank, balance = 42, budget = 7 };
+            var ledger = new AbILedgerInfo { nature_type = AbLedgerNature.CashBank, code = "CB01", cash_bank_type = AbCashBankType.Bank, balance = 42, budget = 7, tds_rate = 2, check_budget = true };
             ledger.attribute_applicable[2] = true;
             var ledgerCopy = new AbILedgerInfo();
             ledgerCopy.CopyFrom(ledger);
             Assert.Equal(new object[] { AbLedgerNature.CashBank, "CB01", AbCashBankType.Bank, 42.0, 7.0 },
                 new object[] { ledgerCopy.nature_type, ledgerCopy.code, ledgerCopy.cash_bank_type, ledgerCopy.balance, ledgerCopy.budget });
             Assert.Equal(new[] { false, false, true, false, false }, ledgerCopy.attribute_applicable);
+            Assert.True(ledgerCopy.tds_rate == 2 && ledgerCopy.check_budget);
             Assert.NotSame(ledger.attribute_applicable, ledgerCopy.attribute_applicable);
         }
     }
