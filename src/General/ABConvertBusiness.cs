@@ -167,6 +167,8 @@ namespace FenviBex
 
                 if (GSTType == AbSalesGSTType.GH_Flat.GetHashCode())
                 {
+                    gf_amount = 0;
+                    nh_amount = 0;
                     taxble_amount = ABConvert.ToBaseCurrency(base_amount, ConversionRate);
                     tax_amount = ABConvert.ToEvenRoundOff(base_amount * tr, 2);
                 }

@@ -187,8 +187,8 @@ namespace FenviBex.Tests
             Assert.Equal(new[] { 530, 159, 25, 25, 10.0 }, Parts(CalculateGhanatax(1219, 15, 2.5, 2.5, 1, ABTaxStyle.Inclusive, (int)AbSalesGSTType.GH_Standard, 0.5)));
             // Inclusive flat: only VAT and COVID come out; GETFund and NHIL are not charged.
             Assert.Equal(new[] { 2000, 30, 0, 0, 10.0 }, Parts(CalculateGhanatax(1040, 3, 2.5, 2.5, 1, ABTaxStyle.Inclusive, (int)AbSalesGSTType.GH_Flat, 2)));
-            // Exclusive flat: VAT on the base alone; taxable in base currency (rate 2).
-            Assert.Equal(new[] { 2000, 30, 25, 25, 10.0 }, Parts(CalculateGhanatax(1000, 3, 2.5, 2.5, 1, ABTaxStyle.Exclusive, (int)AbSalesGSTType.GH_Flat, 2)));
+            // Exclusive flat: VAT on the base alone, no GETFund or NHIL; taxable in base currency (rate 2).
+            Assert.Equal(new[] { 2000, 30, 0, 0, 10.0 }, Parts(CalculateGhanatax(1000, 3, 2.5, 2.5, 1, ABTaxStyle.Exclusive, (int)AbSalesGSTType.GH_Flat, 2)));
         }
 
         [Fact]
