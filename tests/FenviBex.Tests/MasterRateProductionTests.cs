@@ -146,6 +146,10 @@ namespace FenviBex.Tests
             var stage = new AbIPaymentStage { name = "Standard", advance_per = 15.5, progressive_per = 69.7, retention1_per = 7.4, retention2_per = 7.4 };
             Is(APIReturnCode.Ok, "", stage.IsValid(AbMenuMaster.Mst_PaymentStage, true));   // 100.00000000000001 in double
             stage.retention2_per = 2.4; Is(APIReturnCode.InvalidData, "All percentage total should be 100 only", stage.IsValid(AbMenuMaster.Mst_PaymentStage, true));
+            var milestones = new AbIProgressMilestonePayment { name = "Tower A", detail = new List<AbIProgressMilestonePaymentDetail>() };
+            foreach (var per in new[] { 15.5, 69.7, 7.4, 7.4 })
+                milestones.detail.Add(new AbIProgressMilestonePaymentDetail { mile_stone = new AbIIDValue(G(), ""), percentage = per });
+            Is(APIReturnCode.Ok, "", milestones.IsValid(AbMenuMaster.Mst_ProgressMilestonePayment, true));
         }
 
         [Fact]

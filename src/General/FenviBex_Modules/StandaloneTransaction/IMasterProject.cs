@@ -214,7 +214,7 @@ namespace FenviBex
                 total_per += pdetail.percentage;
             }
 
-            if (total_per != 100)
+            if (Math.Round(total_per, 2) != 100)
             {
                 return new ABServiceRetObject(APIReturnCode.Error, "Detail Percentage should be 100 only");
             }
