@@ -54,6 +54,10 @@ namespace FenviBex
             attribute3_id = copy_from.attribute3_id;
             attribute4_id = copy_from.attribute4_id;
             attribute5_id = copy_from.attribute5_id;
+            project_id = copy_from.project_id;
+            work_order_id = copy_from.work_order_id;
+            site_id = copy_from.site_id;
+            project_activity_id = copy_from.project_activity_id;
             party_id = copy_from.party_id;
             qty = copy_from.qty;
             pack_qty = copy_from.pack_qty;
@@ -70,6 +74,7 @@ namespace FenviBex
             mrp = copy_from.mrp;
             wholesale_rate = copy_from.wholesale_rate;
             dealer_rate = copy_from.dealer_rate;
+            item_balance = copy_from.item_balance;
             multi_detail = copy_from.multi_detail;
             multi_detail_range = copy_from.multi_detail_range;
             batch_detail = copy_from.batch_detail;
