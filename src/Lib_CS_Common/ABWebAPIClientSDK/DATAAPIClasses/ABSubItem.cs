@@ -92,6 +92,9 @@ namespace FenviBex
             if (ABConvert.ToGuid(id) == Guid.Empty)
                 id = Guid.NewGuid().ToString();
 
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
+
             // Attribute_list is a fixed length key value pair list
             // Atleast 5 count ,Filling it with empty value is below code purpose
             if (attribute_list == null)
