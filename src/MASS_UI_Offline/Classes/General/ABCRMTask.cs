@@ -128,6 +128,10 @@ namespace FenviBex
             {
                 this.task_type = new AbIIDValue();
             }
+            if (this.location == null)
+            {
+                this.location = new AbIIDValue();
+            }
             if (this.attachments == null)
             {
                 this.attachments = new List<AbAttachment>();
