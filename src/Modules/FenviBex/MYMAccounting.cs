@@ -49,7 +49,7 @@ namespace FenviBex
         {
             ABServiceRetObject d = new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
 
-            if (ABConvert.ToGuid(this.donor.id) == Guid.Empty)
+            if (this.donor == null || ABConvert.ToGuid(this.donor.id) == Guid.Empty)
             {
                 return new ABServiceRetObject(APIReturnCode.Error, "Donor cannot be left blank");
             }
