@@ -200,6 +200,9 @@ namespace FenviBex.Tests
             payment.SetDefaultValuesAndCleanData();   // no reference number given
             Assert.Equal("", payment.ref_no);
             Ok(payment.IsValid(AbMenuMaster.Et_MarketPlacePayment, false));
+            var settlement = new AbIPOSTenderSettlement { tender_detail = { new AbIPOSTenderSettlementDetail { amount = 500 } } };
+            settlement.SetDefaultValuesAndCleanData();
+            Assert.NotEqual(Guid.Empty, Guid.Parse(settlement.tender_detail[0].id));   // detail rows get their ids too
         }
 
         [Fact]

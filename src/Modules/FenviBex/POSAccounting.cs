@@ -85,6 +85,13 @@ namespace FenviBex
             {
                 this.tender_detail = new List<AbIPOSTenderSettlementDetail>();
             }
+            foreach (AbIPOSTenderSettlementDetail detail in this.tender_detail)
+            {
+                if (detail != null)
+                {
+                    detail.SetDefaultValuesAndCleanData();
+                }
+            }
 
             if (this.attachments == null)
             {
