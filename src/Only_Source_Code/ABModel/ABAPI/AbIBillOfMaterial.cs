@@ -89,7 +89,7 @@ namespace FenviBex
             {
                 return new FenviBex.ABServiceRetObject(APIReturnCode.InvalidData, "Description cannot be left blank");
             }
-            if (!AbValidateData.IsValidGUID(this.finish_item.id))
+            if (this.finish_item == null || !AbValidateData.IsValidGUID(this.finish_item.id))
             {
                 return new FenviBex.ABServiceRetObject(APIReturnCode.InvalidData, "Finish Item cannot be left blank");
             }
