@@ -35,6 +35,8 @@ namespace FenviBex.Tests
             var basic = new AbICompanyBasicInformation { company_name = "Acme Ltd", address = new ABAddressInfo { city_name = "Mumbai" } };
             var old_basic = new AbICompanyBasicInformation { company_name = "Acme", address = new ABAddressInfo { city_name = "Pune" } };
             Assert.Equal(" City: [Pune] to [Mumbai]" + NL + " Company Name: [Acme] to [Acme Ltd]" + NL, basic.CompareWith(old_basic));
+            basic.eway_password = "n3w-pass"; old_basic.eway_password = "0ld-pass"; old_basic.company_name = "Acme Ltd"; old_basic.address.city_name = "Mumbai";
+            Assert.Equal(" Eway Password: changed" + NL, basic.CompareWith(old_basic));   // no password in the log
         }
 
         [Fact]
