@@ -260,6 +260,10 @@ namespace FenviBex
             {
                 this.parameters = new List<AbWABA_Campaign_Param>();
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

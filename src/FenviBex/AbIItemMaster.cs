@@ -253,6 +253,10 @@ namespace FenviBex
             {
                 common_property = new AbIMasterCommonPorperies();
             }
+            if (code_config == null)
+            {
+                code_config = new ABMasterCodeConfig();
+            }
         }
         public ABServiceRetObject IsValid(AbMenuMaster master_type, Boolean ui_mode)
         {

@@ -43,6 +43,10 @@ namespace FenviBex
                 id = Guid.NewGuid().ToString();
             }
             if (posting_gl == null) posting_gl = new AbIIDValue();
+            if (code_config == null)
+            {
+                code_config = new ABMasterCodeConfig();
+            }
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

@@ -106,6 +106,10 @@ namespace FenviBex
             {
                 this.common_property = new AbIMasterCommonPorperies();
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

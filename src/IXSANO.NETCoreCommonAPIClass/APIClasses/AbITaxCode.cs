@@ -94,6 +94,8 @@ namespace FenviBex
         {
             if (ABConvert.ToGuid(id) == System.Guid.Empty)
                 id = System.Guid.NewGuid().ToString();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)

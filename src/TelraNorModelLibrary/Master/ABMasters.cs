@@ -74,6 +74,8 @@ namespace FenviBex
                 address = new ABAddressInfo();
             if (party == null)
                 party = new AbIIDValue();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
@@ -166,6 +168,8 @@ namespace FenviBex
                 party = new AbIIDValue();
             if (address == null)
                 address = new ABAddressInfo();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
@@ -255,6 +259,8 @@ namespace FenviBex
                 city = new AbIIDValue();
             if (under_party == null)
                 under_party = new AbIIDValue();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
@@ -719,6 +725,8 @@ namespace FenviBex
         {
             if (ABConvert.ToGuid(id) == Guid.Empty)
                 id = Guid.NewGuid().ToString();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

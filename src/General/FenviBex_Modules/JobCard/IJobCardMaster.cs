@@ -45,6 +45,10 @@ namespace FenviBex
             {
                 this.id = Guid.NewGuid().ToString();
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)

@@ -52,6 +52,10 @@ namespace FenviBex
             {
                 this.id = Guid.NewGuid().ToString();
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
@@ -150,6 +154,10 @@ namespace FenviBex
             if(ABConvert.ToGuid(this.id) == Guid.Empty)
             {
                 this.id = Guid.NewGuid().ToString();
+            }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
             }
         }
 

@@ -60,6 +60,10 @@ namespace FenviBex
             {
                 this.reporting_to = new AbIIDValue();
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)

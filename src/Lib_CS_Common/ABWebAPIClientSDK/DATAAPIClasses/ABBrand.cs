@@ -47,6 +47,8 @@ namespace FenviBex
         {
             if (ABConvert.ToGuid(id) == Guid.Empty)
                 id = Guid.NewGuid().ToString();
+            if (code_config == null)
+                code_config = new ABMasterCodeConfig();
         }
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)

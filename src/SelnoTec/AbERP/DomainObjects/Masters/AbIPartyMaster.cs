@@ -205,6 +205,10 @@ namespace FenviBex
             {
                 this.udf_list.Add(string.Empty);
             }
+            if (this.code_config == null)
+            {
+                this.code_config = new ABMasterCodeConfig();
+            }
         }
 
         #endregion
