@@ -66,7 +66,7 @@ namespace FenviBex
             this.FinPeriod_StartDate = ABConvert.ToDateTime_DayStart(this.FinPeriod_StartDate);
             this.FinPeriod_EndDate = ABConvert.ToDateTime_DayEnd(this.FinPeriod_EndDate);
 
-            DateTime NoDate = ABConvert.DBMinimumDate;
+            DateTime MonthDate = ABConvert.DBMinimumDate;
 
             if (ABConvert.ToDateTimeFromString(this.from_period) != ABConvert.DBMinimumDate
                 && ABConvert.ToDateTimeFromString(this.to_period) != ABConvert.DBMinimumDate)
@@ -113,18 +113,18 @@ namespace FenviBex
             else if (DateTime.Now > (ABConvert.ToDateTimeFromString(this.FinPeriod_StartDate))
                 && DateTime.Now < ABConvert.ToDateTimeFromString(this.FinPeriod_EndDate))
             {
-                NoDate = ABConvert.ToDateTime_DayStart(new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1));
-                this.MonthStartDate = ABConvert.ToDateTimeString(NoDate);
-                NoDate = ABConvert.ToDateTime_DayEnd(new DateTime(DateTime.Now.Year, DateTime.Now.Month,
+                MonthDate = ABConvert.ToDateTime_DayStart(new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1));
+                this.MonthStartDate = ABConvert.ToDateTimeString(MonthDate);
+                MonthDate = ABConvert.ToDateTime_DayEnd(new DateTime(DateTime.Now.Year, DateTime.Now.Month,
                     DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month)));
-                this.MonthEndDate = ABConvert.ToDateTimeString(NoDate);
+                this.MonthEndDate = ABConvert.ToDateTimeString(MonthDate);
             }
             else
             {
                 this.MonthEndDate = this.FinPeriod_EndDate;
-                NoDate = ABConvert.ToDateTimeFromString(this.MonthEndDate);
-                NoDate = ABConvert.ToDateTime_DayStart(new DateTime(NoDate.Year, NoDate.Month, 1));
-                this.MonthStartDate = ABConvert.ToDateTimeString(NoDate);
+                MonthDate = ABConvert.ToDateTimeFromString(this.MonthEndDate);
+                MonthDate = ABConvert.ToDateTime_DayStart(new DateTime(MonthDate.Year, MonthDate.Month, 1));
+                this.MonthStartDate = ABConvert.ToDateTimeString(MonthDate);
             }
 
 
