@@ -968,7 +968,7 @@ namespace FenviBex
                 }
                 catch (Exception ex)
                 {
-                    string hello = string.Concat(item.ToString(), " ", ex.Message);
+                    string error_message = string.Concat(item.ToString(), " ", ex.Message);
                 }
                 LstMenu.Add(item.ObjectID);
             }

@@ -151,11 +151,11 @@ namespace FenviBex
                     double taxable = base_amount / (1 + tr);
                     tax_amount = ABConvert.ToEvenRoundOff(taxable * tr, 2);
 
-                    double taxable1 = taxable / (1 + gr + nr + cr);
+                    double levy_base = taxable / (1 + gr + nr + cr);
 
-                    gf_amount = taxable1 * gr;
-                    nh_amount = taxable1 * nr;
-                    cov_amount = taxable1 * cr;
+                    gf_amount = levy_base * gr;
+                    nh_amount = levy_base * nr;
+                    cov_amount = levy_base * cr;
                     taxble_amount = ABConvert.ToBaseCurrency(taxable, ConversionRate);
                 }
             }
