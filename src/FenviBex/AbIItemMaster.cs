@@ -311,7 +311,7 @@ namespace FenviBex
                 {
                     return new ABServiceRetObject(APIReturnCode.InvalidData, "Stock unit can not be left blank.");
                 }
-                if ((int)unit_option != (int)ABUnitOption.StockUnit && !AbValidateData.IsValidGUID(pack_unit_id))
+                if (unit_option != ABUnitOption.StockUnit && !AbValidateData.IsValidGUID(pack_unit_id))
                 {
                     return new ABServiceRetObject(APIReturnCode.InvalidData, "Pack unit can not be left blank.");
                 }

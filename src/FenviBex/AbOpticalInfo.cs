@@ -52,10 +52,7 @@ namespace FenviBex
 
 		public ABServiceRetObject IsValid( AbMenuMaster master_type, bool ui_mode )
 		{
-            APIReturnCode hc = APIReturnCode.Ok;
-			string msg = "";
-
-            return new ABServiceRetObject(hc, msg);
+            return new ABServiceRetObject(APIReturnCode.Ok, "");
 		}		
 	}
 }
