@@ -59,10 +59,10 @@ namespace FenviBex
 
         public void ReplaceCaption(List<ABCustomReportInfo> lstCustomReports)
         {
-            foreach (ABMenuOjectInfo riturn in lstMenuObjectInfo)
+            foreach (ABMenuOjectInfo menu_object_info in lstMenuObjectInfo)
             {
-                riturn.full_name = ABConvertBusiness.ReplaceCaption(riturn.full_name, lstCustomReports, this.SalesSetup, this.PurchaseSetup, FinanceSetup, GeneralSetup);
-                riturn.short_name = ABConvertBusiness.ReplaceCaption(riturn.short_name, lstCustomReports, this.SalesSetup, this.PurchaseSetup, FinanceSetup, GeneralSetup);
+                menu_object_info.full_name = ABConvertBusiness.ReplaceCaption(menu_object_info.full_name, lstCustomReports, this.SalesSetup, this.PurchaseSetup, FinanceSetup, GeneralSetup);
+                menu_object_info.short_name = ABConvertBusiness.ReplaceCaption(menu_object_info.short_name, lstCustomReports, this.SalesSetup, this.PurchaseSetup, FinanceSetup, GeneralSetup);
             }
 
         }

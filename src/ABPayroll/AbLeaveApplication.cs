@@ -54,10 +54,10 @@ namespace FenviBex
             voucher_detail.vtype = master_type;
             voucher_detail.employee_id = this.employee.id;
             voucher_detail.party_category_id = "";
-            string detail1 = "";
-            detail1 = detail1 + "Emp: " + this.employee.name + ", " + detail.GetVoucherDetail(master_type).voucher_detail ;
-            detail1 = detail1.TrimEnd(',');
-            voucher_detail.voucher_detail = detail1;
+            string detail_text = "";
+            detail_text = detail_text + "Emp: " + this.employee.name + ", " + detail.GetVoucherDetail(master_type).voucher_detail ;
+            detail_text = detail_text.TrimEnd(',');
+            voucher_detail.voucher_detail = detail_text;
             return voucher_detail;
         }
 

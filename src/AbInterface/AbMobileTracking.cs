@@ -479,18 +479,18 @@ namespace FenviBex {
             allow_digital_signature = false;
             allow_change_in_sales_discount = true;
             // Configure module right
-            Array tt = Enum.GetValues(typeof(AbModules));
+            Array module_values = Enum.GetValues(typeof(AbModules));
             allowed_transaction_modules = new List<AbModules>();
-            foreach (AbModules t in tt) { allowed_transaction_modules.Add(t); }
-            Array rr = Enum.GetValues(typeof(AbDocumentRightBasedAction));
+            foreach (AbModules module in module_values) { allowed_transaction_modules.Add(module); }
+            Array document_action_values = Enum.GetValues(typeof(AbDocumentRightBasedAction));
             allowed_document_action = new List<AbDocumentRightBasedAction>();
-            foreach (AbDocumentRightBasedAction r in rr) { allowed_document_action.Add(r); }
-            Array qq = Enum.GetValues(typeof(AbModules));
+            foreach (AbDocumentRightBasedAction action in document_action_values) { allowed_document_action.Add(action); }
+            Array report_module_values = Enum.GetValues(typeof(AbModules));
             allowed_report_modules = new List<AbModules>();
-            foreach (AbModules q in qq) { allowed_report_modules.Add(q); }
-            Array ss = Enum.GetValues(typeof(AbReportRightBasedAction));
+            foreach (AbModules module in report_module_values) { allowed_report_modules.Add(module); }
+            Array report_action_values = Enum.GetValues(typeof(AbReportRightBasedAction));
             allowed_report_action = new List<AbReportRightBasedAction>();
-            foreach (AbReportRightBasedAction s in ss) { allowed_report_action.Add(s); }
+            foreach (AbReportRightBasedAction action in report_action_values) { allowed_report_action.Add(action); }
             allowed_dashboard_modules = new List<AbMenuMaster>();
             allowed_dashboard_modules.Add(AbMenuMaster.CustomerDashboard);
             allowed_dashboard_modules.Add(AbMenuMaster.VendorDashboard);

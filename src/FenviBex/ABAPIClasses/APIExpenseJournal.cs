@@ -138,9 +138,9 @@ namespace FenviBex
             {
                 this.item_detail = new List<AbItemDetail>();
             }
-            foreach (AbItemDetail id in this.item_detail)
+            foreach (AbItemDetail item_row in this.item_detail)
             {
-                id.SetDefaultValuesAndCleanData();
+                item_row.SetDefaultValuesAndCleanData();
             }
             if (this.attachments == null)
             {

@@ -42,11 +42,11 @@ namespace FenviBex
                         string[] finalEmailIds = email.Split(';');
                         if (finalEmailIds.Length > 0)
                         {
-                            foreach (var email1 in finalEmailIds)
+                            foreach (var email_id in finalEmailIds)
                             {
                                 try
                                 {
-                                    if (!Regex.Match(ABConvert.ToString(email1).Trim(), @"^([_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4}))$", RegexOptions.IgnoreCase).Success) return false;
+                                    if (!Regex.Match(ABConvert.ToString(email_id).Trim(), @"^([_a-z0-9-]+(\.[_a-z0-9-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{2,4}))$", RegexOptions.IgnoreCase).Success) return false;
 
                                 }
                                 catch (Exception)

@@ -530,14 +530,14 @@ namespace FenviBex
 
             if(barcode_details != null && barcode_details.Count > 0)
             {
-                double ld = 0.0;
+                double barcode_total_qty = 0.0;
                 foreach(var val in barcode_details)
                 {
-                    ld = ld + val.qty;
+                    barcode_total_qty = barcode_total_qty + val.qty;
                 }
-                if(qty != ld)
+                if(qty != barcode_total_qty)
                 {
-                    barcode_details[0].qty += (qty - ld);
+                    barcode_details[0].qty += (qty - barcode_total_qty);
                 }
             }
 
@@ -665,12 +665,12 @@ namespace FenviBex
                 if(item_info.garment_item_type == ABBusinessItemType.GarmentUnique && barcode_details != null && barcode_details.Count > 0)
                 {
                     // Check for barcode
-                    double q_1 = 0;
+                    double barcode_total_qty = 0;
                     foreach(var val in barcode_details)
                     {
-                        q_1 += val.qty;
+                        barcode_total_qty += val.qty;
                     }
-                    if(Math.Round(q_1, 2) != Math.Round(qty, 2))
+                    if(Math.Round(barcode_total_qty, 2) != Math.Round(qty, 2))
                     {
                         return new ABServiceRetObject(APIReturnCode.InvalidData, "Barcode total Qty mismatch");
                     }
@@ -681,10 +681,10 @@ namespace FenviBex
             {
                 foreach(var s_text in child_item_list)
                 {
-                    AbItemDetail item = ABConvert.JsonToClass(typeof(AbItemDetail), s_text) as AbItemDetail;
-                    if (item != null)
+                    AbItemDetail child_item = ABConvert.JsonToClass(typeof(AbItemDetail), s_text) as AbItemDetail;
+                    if (child_item != null)
                     {
-                        var ret = item.IsValid(master_type, ui_mode);
+                        var ret = child_item.IsValid(master_type, ui_mode);
                         if(ret != null && ret.ReturnCode != APIReturnCode.Ok)
                         {
                             return ret;
