@@ -64,24 +64,24 @@ namespace FenviBex
 
         public AbIVoucherApprovalInfo GetVoucherDetail(AbMenuMaster master_type)
         {
-            AbIVoucherApprovalInfo item = new AbIVoucherApprovalInfo();
-            item.vid = this.id;
-            item.location_id = this.location.id;
-            item.party_id = this.party.id;
-            item.vno = this.voucher_number.vno;
-            item.vtype = master_type;
-            item.vdate = this.vdate;
-            item.document_category_id = this.category.id;
-            item.warehouse_id = this.warehouse.id;
-            ABConvert.UpdateVoucherApprovalInfo(item, this.item_detail);
+            AbIVoucherApprovalInfo voucher_detail = new AbIVoucherApprovalInfo();
+            voucher_detail.vid = this.id;
+            voucher_detail.location_id = this.location.id;
+            voucher_detail.party_id = this.party.id;
+            voucher_detail.vno = this.voucher_number.vno;
+            voucher_detail.vtype = master_type;
+            voucher_detail.vdate = this.vdate;
+            voucher_detail.document_category_id = this.category.id;
+            voucher_detail.warehouse_id = this.warehouse.id;
+            ABConvert.UpdateVoucherApprovalInfo(voucher_detail, this.item_detail);
             string remarks;
             remarks = "";
             if (!string.IsNullOrWhiteSpace(this.remark))
             {
                 remarks += "Remark: " + this.remark + ", ";
             }
-            item.voucher_detail = remarks;
-            return (item);
+            voucher_detail.voucher_detail = remarks;
+            return (voucher_detail);
         }
 
         public void SetDefaultValuesAndCleanData()
