@@ -70,12 +70,11 @@ namespace FenviBex
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
         {
-            ABServiceRetObject errorObj = new ABServiceRetObject(APIReturnCode.Ok, "");
             if (this.default_format == null || !AbValidateData.IsValidGUID(this.default_format.id))
             {
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Default format can not be left blank.");
             }
-            return errorObj;
+            return new ABServiceRetObject(APIReturnCode.Ok, "");
         }
     }
 }

@@ -655,7 +655,7 @@ namespace FenviBex
                     return ret;
                 }
 
-            if ((nature_type < 0) || (nature_type > 12))
+            if ((nature_type < (int)AbLedgerNature.Asset) || (nature_type > (int)AbLedgerNature.CurrentLiability))
             {
                 ret = new ABServiceRetObject(APIReturnCode.InvalidData, "Invalid nature type");
                 return ret;

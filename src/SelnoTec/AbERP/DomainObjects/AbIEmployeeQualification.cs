@@ -46,7 +46,6 @@ namespace FenviBex
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
         {
-            new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
 
             if (string.IsNullOrWhiteSpace(this.degree))
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Degree Name cannot be left blank");

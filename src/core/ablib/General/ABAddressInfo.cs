@@ -143,7 +143,7 @@ namespace FenviBex
         }
 
         /// <summary>
-        /// To Implement IABInventoryVoucher
+        /// To Implement IABAPIClasses
         /// </summary>
         /// <param name="master_type"></param>
         /// <returns>AbIVoucherApprovalInfo.</returns>

@@ -54,7 +54,6 @@ namespace FenviBex
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
         {
-            new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
 
             if (string.IsNullOrWhiteSpace(this.company_name))
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Company Name cannot be left blank");

@@ -43,7 +43,6 @@ namespace FenviBex
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
         {
-            new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
 
             return new ABServiceRetObject(APIReturnCode.Ok, "");
         }

@@ -217,7 +217,6 @@ namespace FenviBex
 
         public ABServiceRetObject IsValid(AbMenuMaster master_type, bool ui_mode)
         {
-            new ABServiceRetObject(APIReturnCode.InvalidData, "InvalidData");
 
             if (string.IsNullOrWhiteSpace(this.name))
                 return new ABServiceRetObject(APIReturnCode.InvalidData, "Name cannot be left blank");
