@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 namespace FenviBex
 {
     // ----------------------------------------------------
-    // SKU   : 316
     // Date  : 19 Jun 2018
     // For   : Production Flow
     // ----------------------------------------------------
