@@ -161,19 +161,17 @@ namespace FenviBex
             }
             else
             {
-                gf_amount = base_amount * gr;
-                nh_amount = base_amount * nr;
                 cov_amount = base_amount * cr;
 
                 if (GSTType == AbSalesGSTType.GH_Flat.GetHashCode())
                 {
-                    gf_amount = 0;
-                    nh_amount = 0;
                     taxble_amount = ABConvert.ToBaseCurrency(base_amount, ConversionRate);
                     tax_amount = ABConvert.ToEvenRoundOff(base_amount * tr, 2);
                 }
                 else
                 {
+                    gf_amount = base_amount * gr;
+                    nh_amount = base_amount * nr;
                     double taxable = base_amount + gf_amount + nh_amount + cov_amount;
                     taxble_amount = ABConvert.ToBaseCurrency(taxable, ConversionRate);
 
