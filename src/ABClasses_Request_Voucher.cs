@@ -178,8 +178,7 @@ namespace FenviBex
             }
             res_diff += FenviBexFunction.GetDiffence(email_from, compare_with.email_from, "Email From");
             res_diff += FenviBexFunction.GetDiffence(display_name, compare_with.display_name, "Display Name");
-            if ((password ?? "") != (compare_with.password ?? ""))
-                res_diff += " Password: changed" + Environment.NewLine;
+            res_diff += FenviBexFunction.GetDiffenceWithoutValues(password, compare_with.password, "Password");
             res_diff += FenviBexFunction.GetDiffence(smtp, compare_with.smtp, "SMTP");
             res_diff += FenviBexFunction.GetDiffence(port, compare_with.port, "Port");
             res_diff += FenviBexFunction.GetDiffence(ssl_required, compare_with.ssl_required, "SSL Required");
@@ -210,11 +209,9 @@ namespace FenviBex
                 compare_with = new AbIGSPCredential();
             }
             res_diff += FenviBexFunction.GetDiffence(username, compare_with.username, "User Name");
-            if ((password ?? "") != (compare_with.password ?? ""))
-                res_diff += " Password: changed" + Environment.NewLine;
+            res_diff += FenviBexFunction.GetDiffenceWithoutValues(password, compare_with.password, "Password");
             res_diff += FenviBexFunction.GetDiffence(client_id, compare_with.client_id, "Client ID");
-            if ((client_secret_key ?? "") != (compare_with.client_secret_key ?? ""))
-                res_diff += " Client Secret Key: changed" + Environment.NewLine;
+            res_diff += FenviBexFunction.GetDiffenceWithoutValues(client_secret_key, compare_with.client_secret_key, "Client Secret Key");
             res_diff += FenviBexFunction.GetDiffence(grant_type, compare_with.grant_type, "Grant Type");
             return res_diff;
         }
@@ -504,8 +501,7 @@ namespace FenviBex
 
             res_diff += FenviBexFunction.GetDiffence(whatsapp_url, compare_with.whatsapp_url, "WhatsApp Url");
             res_diff += FenviBexFunction.GetDiffence(whatsapp_user_name, compare_with.whatsapp_user_name, "WhatsApp User Name");
-            if ((whatsapp_password ?? "") != (compare_with.whatsapp_password ?? ""))
-                res_diff += " WhatsApp Password: changed" + Environment.NewLine;
+            res_diff += FenviBexFunction.GetDiffenceWithoutValues(whatsapp_password, compare_with.whatsapp_password, "WhatsApp Password");
             res_diff += FenviBexFunction.GetDiffence(waba_info.api_key, compare_with.waba_info.api_key, "WABA API Key");
             res_diff += FenviBexFunction.GetDiffence(waba_info.user_name, compare_with.waba_info.user_name, "WABA User Name");
             res_diff += FenviBexFunction.GetDiffence(waba_info.url, compare_with.waba_info.url, "WABA URL");

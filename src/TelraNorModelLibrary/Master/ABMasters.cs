@@ -527,11 +527,9 @@ namespace FenviBex
             str += FenviBexFunction.GetDiffence(tds_person, compare_with.tds_person, "TDS Person");
             str += FenviBexFunction.GetDiffence(custom_license_no, compare_with.custom_license_no, "Custom License No");
             str += FenviBexFunction.GetDiffence(eway_user_name, compare_with.eway_user_name,"Eway User Name");
-            if ((eway_password ?? "") != (compare_with.eway_password ?? ""))
-                str += " Eway Password: changed" + Environment.NewLine;
+            str += FenviBexFunction.GetDiffenceWithoutValues(eway_password, compare_with.eway_password, "Eway Password");
             str += FenviBexFunction.GetDiffence(gstn_user_name, compare_with.gstn_user_name, "GSTN User Name");
-            if ((gstn_password ?? "") != (compare_with.gstn_password ?? ""))
-                str += " GSTN Password: changed" + Environment.NewLine;
+            str += FenviBexFunction.GetDiffenceWithoutValues(gstn_password, compare_with.gstn_password, "GSTN Password");
             str += FenviBexFunction.GetDiffence(drug_license_no, compare_with.drug_license_no, "Drug License No");
             str += FenviBexFunction.GetDiffence(other_license_caption1, compare_with.other_license_caption1, "Other License Caption 1");
             str += FenviBexFunction.GetDiffence(other_license_caption2, compare_with.other_license_caption2, "Other License Caption 2");

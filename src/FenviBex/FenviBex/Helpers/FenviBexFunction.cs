@@ -16,6 +16,14 @@ namespace FenviBex
             return " " + caption + ": [" + old_value + "] to [" + new_value + "]" + Environment.NewLine;
         }
 
+        /// <summary>The change-log line " Caption: changed" when a secret (a password) changed, else ""; the values stay out of the log.</summary>
+        public static string GetDiffenceWithoutValues(string new_value, string old_value, string caption)
+        {
+            if (GetDiffence(new_value, old_value, caption) == "")
+                return "";
+            return " " + caption + ": changed" + Environment.NewLine;
+        }
+
         public static string GetDiffence(bool new_value, bool old_value, string caption)
         {
             return GetDiffence(new_value.ToString(), old_value.ToString(), caption);
