@@ -26,7 +26,7 @@ namespace FenviBex.Tests
         private const string ItemColumns = "item_name item_code item_barcode hsn_code item_master_attribute1 item_master_attribute2 item_master_attribute3 " +
             "item_master_attribute4 item_master_attribute5 pack_unit_applicable sub_item_applicable garment_item_type project_attribute ask_udf_in_document " +
             "serial_tracking input_dimension skip_multi_mrp brand_name item_mode stock_vs_pack pack_vs_gpack rate_per_purchase rate_per minimum_level " +
-            "group_id group_name batch_wise_inventory batch_wise_rate cess_calculation state_cess_rate state_cess_calculation state_cess_on";
+            "group_id group_name batch_wise_inventory batch_wise_rate cess_calculation cess_rate cess_on state_cess_rate state_cess_calculation state_cess_on";
 
         [Fact]
         public void J20_ItemLineEffectiveRateAndTotals()
@@ -220,6 +220,9 @@ namespace FenviBex.Tests
             display.SetInfo(Row(ItemColumns, "rate_per", 10, "rate_per_purchase", DBNull.Value, "pack_unit_applicable", 0, "batch_wise_rate", "1"), AbSalesPurchase.Purchase);
             Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { display.stock_vs_pack, display.pack_vs_gpack, display.rate_per });  // zero means one
             Assert.True(!display.pack_unit_applicable && display.batch_wise_rate && display.item_name == "");
+            display.SetInfo(Row(ItemColumns, "cess_calculation", 1, "cess_rate", 12.5m, "cess_on", 1), AbSalesPurchase.Sales);
+            Assert.Equal(new object[] { AbCessCalculation.OnQty, 12.5, AbStateCessOn.Unregister },   // the item's cess rate and basis are loaded
+                new object[] { display.cess_calculation, display.cess_rate, display.cess_on });
 
             var from = new AbIItemInfo { item_name = "Bolt", group_id = "g9", unit_option = ABUnitOption.Stock_PackUnit, rate_per = 0,
                 minimum_level = 5, tax_code_id_below_threshold = "t5", threshold_price = 1000 };

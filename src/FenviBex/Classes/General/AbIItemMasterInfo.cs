@@ -239,6 +239,8 @@ namespace FenviBex
             this.batch_wise_inventory = ABConvert.ToInt32(detRow["batch_wise_inventory"]) == 1;
             this.batch_wise_rate = ABConvert.ToInt32(detRow["batch_wise_rate"]) == 1;
             this.cess_calculation = (AbCessCalculation)ABConvert.ToInt32(detRow["cess_calculation"]);
+            this.cess_rate = ABConvert.ToDouble(detRow["cess_rate"]);
+            this.cess_on = (AbStateCessOn)ABConvert.ToInt32(detRow["cess_on"]);
             this.state_cess_rate = ABConvert.ToDouble(detRow["state_cess_rate"]);
             this.state_cess_calculation = (AbCessCalculation)ABConvert.ToInt32(detRow["state_cess_calculation"]);
             this.state_cess_on = (AbStateCessOn)ABConvert.ToInt32(detRow["state_cess_on"]);
